@@ -16,16 +16,18 @@ namespace RemoveIISVroot
 				// Site 1 is the default web site in the IIS metabase path.
 				DirectoryEntry myDir = new DirectoryEntry("IIS://localhost/w3svc/1/root");
 				Console.WriteLine("Preparing to remove virtual root " +  strVDirName + " from IIS");
+				// Find throws when the folder is absent, so the Delete below runs only for an
+				// existing folder; the outer catch then treats "not found" as nothing to
+				// remove.
+				myDir.Children.Find(strVDirName,"IIsWebVirtualDir");
 				try
 				{
-					// Find throws when the folder is absent, so the Delete below runs only for an
-					// existing folder; the empty catch then treats "not found" as nothing to
-					// remove.
-					myDir.Children.Find(strVDirName,"IIsWebVirtualDir");
 					myDir.Invoke("Delete", new Object[] {"IIsWebVirtualDir", strVDirName});
 				}
 				catch
 				{
+					Console.WriteLine("Could not remove " + strVDirName);
+					Environment.ExitCode = 1;
 				}
 			}
 			catch
